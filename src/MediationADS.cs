@@ -28,7 +28,7 @@ public class MediationADS : MonoBehaviour
         manager.LeadboltApiKey = "YOUR_LEADBOLT_API_KEY";
         manager.UnityAdsId = "YOUR_UNITY_ADS_ID";
         // Use the same publisher id that Heyzap was started with above, and keep the two in step.
-        manager.HeyzapPublisherID = "YOUR_HEYZAP_PUBLISHER_ID"; ;
+        manager.HeyzapPublisherID = "YOUR_HEYZAP_PUBLISHER_ID";
         // Runs last, after every id and the banner flag are assigned.
         manager.Initialize();
 
