@@ -48,7 +48,7 @@ public class MediationADS : MonoBehaviour
         Heyzap.HeyzapAds.showMediationTestSuite();
     }
    
-     public void InterstitialAD()
+    public void InterstitialAD()
     {
         Heyzap.HZInterstitialAd.show();
     }
